@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
+using DVDProfiler;
 using IpodNotes;
 using Xunit;
 
@@ -33,6 +34,36 @@ namespace IpodNotes.Tests
 			return dialog.Controls.OfType<Button>().Single(b => b.Text == "Find Ipod");
 		}
 
+		static void MakeIpod()
+		{
+			Directory.CreateDirectory(Device);
+			Directory.CreateDirectory(Notes);
+		}
+
+		static Host LoadHost(params string[] profiles)
+		{
+			string collection = Path.GetTempFileName();
+			File.WriteAllLines(collection, profiles);
+			Host host = new Host(collection);
+			File.Delete(collection);
+			return host;
+		}
+
+		// Runs act on the plug-in's dialog once it is open.
+		static void WhenDialogOpens(Action<IpodExport> act)
+		{
+			EventHandler idle = null;
+			idle = delegate {
+				IpodExport dialog = Application.OpenForms.OfType<IpodExport>().FirstOrDefault();
+				if (dialog == null)
+					return;
+				Application.Idle -= idle;
+				FindIpodButton(dialog).PerformClick();
+				act(dialog);
+			};
+			Application.Idle += idle;
+		}
+
 		[Fact]
 		public void FindIpodLooksForTheIpodAndItsNotes()
 		{
@@ -55,6 +86,24 @@ namespace IpodNotes.Tests
 				Assert.True(dialog.exportButton.Enabled);
 				Assert.False(findIpod.Enabled);
 			}
+		}
+
+		[Fact]
+		public void MenuItemOpensTheDialogAndCancelWritesNothing()
+		{
+			MakeIpod();
+			Host host = LoadHost("1\tAlien\tAlien\tOwned\tFalse\t");
+			IPlugin plugin = host.Load(typeof(IpodNotesPlugin).Assembly.Location);
+			Assert.Equal(new[] { "Export To IPod Notes" }, host.MenuItems);
+
+			bool opened = false;
+			WhenDialogOpens(dialog => {
+				opened = true;
+				dialog.cancelButton.PerformClick();
+			});
+			plugin.MenuItemChosen(0);
+			Assert.True(opened);
+			Assert.Empty(Directory.GetFileSystemEntries(Notes));
 		}
 	}
 }

@@ -44,5 +44,11 @@ namespace Valsafen.DVDProfilerPlugin
                 [In, MarshalAs(UnmanagedType.LPArray)] Guid[] rgcatid);
         }
         #endregion
+
+        [ComImport]
+        [Guid("0002E005-0000-0000-C000-000000000046")]
+        internal class StdComponentCategoriesMgr
+        {
+        }
     }
 }
