@@ -3,6 +3,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 
 using DVDProfiler;
@@ -20,6 +21,7 @@ namespace IpodNotes.Tests
 	{
 		const string Device = "/iPod_Control\\Device\\";
 		const string Notes = "/Notes";
+		const string Exported = "/Notes/DVD Profiler";
 
 		public void Dispose()
 		{
@@ -64,6 +66,27 @@ namespace IpodNotes.Tests
 			Application.Idle += idle;
 		}
 
+		// Exports the host's collection through the plug-in's dialog, set up by set.
+		static void Export(Host host, Action<IpodExport> set)
+		{
+			IPlugin plugin = host.Load(typeof(IpodNotesPlugin).Assembly.Location);
+			WhenDialogOpens(dialog => {
+				set(dialog);
+				dialog.exportButton.PerformClick();
+			});
+			plugin.MenuItemChosen(0);
+		}
+
+		static string Note(string name)
+		{
+			return Encoding.GetEncoding("iso-8859-1").GetString(File.ReadAllBytes(Path.Combine(Exported, name)));
+		}
+
+		static string[] Exports()
+		{
+			return Directory.GetFiles(Exported).Select(Path.GetFileName).OrderBy(name => name).ToArray();
+		}
+
 		[Fact]
 		public void FindIpodLooksForTheIpodAndItsNotes()
 		{
@@ -104,6 +127,63 @@ namespace IpodNotes.Tests
 			plugin.MenuItemChosen(0);
 			Assert.True(opened);
 			Assert.Empty(Directory.GetFileSystemEntries(Notes));
+		}
+
+		[Fact]
+		public void ExportWritesTheChosenProfilesIntoNotesWithTheirCovers()
+		{
+			MakeIpod();
+			Directory.CreateDirectory(Exported);
+			File.WriteAllText(Path.Combine(Exported, "old.txt"), "an earlier export");
+			string bigCover = Path.GetTempFileName(), drCover = Path.GetTempFileName();
+			File.WriteAllText(bigCover, "cover of The Big Lebowski");
+			File.WriteAllText(drCover, "cover of Dr. Strangelove");
+			Host host = LoadHost(
+				"1\tFargo\tFargo\tOwned\tFalse\t",
+				"2\tThe Big Lebowski\tBig Lebowski\tOwned\tFalse\t" + bigCover,
+				"3\tCasablanca\tCasablanca\tWish List\tTrue\t",
+				"4\tAlien\tAlien\tOrdered\tTrue\t",
+				"5\tDr. Strangelove\tDr. Strangelove\tOwned\tTrue\t" + drCover,
+				"6\tAm\u00e9lie\tAmelie\tOwned\tFalse\t");
+
+			Export(host, dialog => {
+				dialog.WishCheck.Checked = false;
+				dialog.maxTitles.Value = 2;
+				dialog.sortGrouping.Value = 5;
+			});
+
+			string big = Path.GetFileName(bigCover), dr = Path.GetFileName(drCover);
+			Assert.Equal(new[] { "001.txt", "002.txt", "003.txt", big, dr }.OrderBy(name => name), Exports());
+			string n = Environment.NewLine;
+			Assert.Equal("<TITLE>Alien - Ameli</TITLE>" + n + "Alien<BR>" + n + "Am\u00e9lie<BR>" + n, Note("001.txt"));
+			Assert.Equal("<TITLE>Big L - Dr. S</TITLE>" + n + "<A HREF=\"" + big + "\">The Big Lebowski</A><BR>" + n
+				+ "<A HREF=\"" + dr + "\">Dr. Strangelove</A><BR>" + n, Note("002.txt"));
+			Assert.Equal("<TITLE>Fargo - Fargo</TITLE>" + n + "Fargo<BR>" + n, Note("003.txt"));
+			Assert.Equal("cover of Dr. Strangelove", Note(dr));
+			File.Delete(bigCover);
+			File.Delete(drCover);
+		}
+
+		[Fact]
+		public void ExportKeepsFlaggedOnlyCompressesAndLeavesCoversOut()
+		{
+			MakeIpod();
+			string cover = Path.GetTempFileName();
+			Host host = LoadHost(
+				"1\tFargo\tFargo\tOwned\tFalse\t",
+				"2\tCasablanca\tCasablanca\tWish List\tTrue\t",
+				"3\tDr. Strangelove\tDr. Strangelove\tOwned\tTrue\t" + cover,
+				"4\tAlien\tAlien\tOrdered\tTrue\t");
+
+			Export(host, dialog => {
+				dialog.flaggedCheck.Checked = true;
+				dialog.compressFile.Checked = true;
+				dialog.displayArt.Checked = false;
+			});
+
+			Assert.Equal(new[] { "001.txt" }, Exports());
+			Assert.Equal("<TITLE>Ali - Dr.</TITLE>Alien<BR>Casablanca<BR>Dr. Strangelove<BR>", Note("001.txt"));
+			File.Delete(cover);
 		}
 	}
 }
