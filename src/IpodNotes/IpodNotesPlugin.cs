@@ -51,7 +51,7 @@ namespace IpodNotes
 		// Writes the chosen profiles, sorted, to the iPod's Notes, at most maxTitles a note.
 		void Export(IpodExport dialog)
 		{
-			string folder = Path.Combine(dialog.ipodpath.Text + "Notes", "DVD Profiler");
+			string folder = Path.Combine(dialog.ipodpath.Text, "Notes", "DVD Profiler");
 			if (Directory.Exists(folder))
 				Directory.Delete(folder, true);
 			Directory.CreateDirectory(folder);
