@@ -111,7 +111,7 @@ namespace IpodNotes
 			this.button1.TabIndex = 4;
 			this.button1.Text = "Find Ipod";
 			this.button1.UseVisualStyleBackColor = true;
-			this.button1.Click += new System.EventHandler(this.openFolderdialog);
+			this.button1.Click += new System.EventHandler(this.findIpod);
 			// 
 			// cancelButton
 			// 

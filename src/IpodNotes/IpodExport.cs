@@ -27,7 +27,7 @@ namespace IpodNotes
 			toolTip1.SetToolTip(displayArt, "Display the front covers");
             toolTip1.SetToolTip(maxTitles, "Maximum titles per file, not to exceed 4K per file");
 		}
-		private void openFolderdialog(object sender, System.EventArgs e)
+		private void findIpod(object sender, System.EventArgs e)
 		{
 			String[] drives = Directory.GetLogicalDrives(); 
 			String iPodPath = String.Empty;
